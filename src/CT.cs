@@ -31,7 +31,7 @@ namespace Obsalin
         /// <summary>
         /// What follows each prefix and initial in the preview
         /// </summary>
-        public string PhoneInitialEnd { get; set; } = "...";
+        public string PhoneInitialEnd { get; set; } = "xxx";
 
         public string PhoneInitial { get; set; } = "Only numbers that begin so are saved";
     }
