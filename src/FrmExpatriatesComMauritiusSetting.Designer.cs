@@ -300,6 +300,7 @@ namespace Obsalin
             this.Controls.Add(this.Tab1);
             this.Name = "FrmExpatriatesComMauritiusSetting";
             this.Load += new System.EventHandler(this.FrmExpatriatesComMauritiusSetting_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmExpatriatesComMauritiusSetting_FormClosed);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabOptions.PerformLayout();

@@ -9,6 +9,7 @@ namespace Obsalin
     public partial class FrmExpatriatesComMauritiusSetting : Sunny.UI.UIEditForm
     {
         AppSession Session;
+        AppSettings SavedCfg = new AppSettings();
         bool SdhInit = false;
 
         private System.ComponentModel.IContainer components = null;
@@ -67,9 +68,21 @@ namespace Obsalin
 
         private void FrmExpatriatesComMauritiusSetting_Load(object sender, EventArgs e)
         {
+            CopyCfg(Session.Cfg, SavedCfg);
             SetCfg(Session.Cfg);
             SdhInit = true;
             SetFilterPhoneInitial();
+        }
+
+        private void FrmExpatriatesComMauritiusSetting_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // Settings changed while the dialog was open are kept only when it closes with OK
+            if (DialogResult != DialogResult.OK) CopyCfg(SavedCfg, Session.Cfg);
+        }
+
+        static void CopyCfg(AppSettings from, AppSettings to)
+        {
+            foreach (var property in typeof(AppSettings).GetProperties()) property.SetValue(to, property.GetValue(from));
         }
 
         private void BtnReset_Click(object sender, EventArgs e)
@@ -112,7 +125,8 @@ namespace Obsalin
                 Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.FilterUrls = FilterUrls.Text;
 
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
+                DialogResult = DialogResult.OK;
             }
             catch (Exception ex) 
             {
@@ -160,7 +174,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = t.IsSaveOnlyHasPhone;
 
             LblInterval.Text = t.Interval;
-            LblIntervalList.Text = t.GetDetail;
+            LblIntervalList.Text = t.GetList;
             LblIntervalNextPage.Text = t.NextPage;
             LblIntervalDetail.Text = t.GetDetail;
             LblSecond1.Text = t.Seconds;

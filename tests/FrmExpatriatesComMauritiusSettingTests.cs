@@ -107,6 +107,8 @@ namespace Obsalin
                 Find<TextBox>(form, "FilterUrls").Text = "a.com,b.com,";
 
                 form.AcceptButton.PerformClick();
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                form.Close();
 
                 var cfg = session.Cfg;
                 Assert.Equal("bob", cfg.Username);
@@ -122,15 +124,15 @@ namespace Obsalin
         }
 
         [Fact]
-        public void OkWithAnIntervalThatIsNoNumberLogsAndKeepsTheIntervals()
+        public void OkWithAnIntervalThatIsNoNumberLogsStaysOpenAndCancelKeepsTheSettings()
         {
             var session = new AppSession("c", "n", new AppSettings());
             var console = Console.Out;
             var output = new StringWriter();
             using (var form = Open(session))
             {
-                Find<TextBox>(form, "IntervalListMin").Text = "x";
                 Find<TextBox>(form, "IntervalListMax").Text = "9";
+                Find<TextBox>(form, "IntervalDetailMax").Text = "x";
                 Console.SetOut(output);
                 try
                 {
@@ -140,21 +142,31 @@ namespace Obsalin
                 {
                     Console.SetOut(console);
                 }
+                Assert.Equal(DialogResult.None, form.DialogResult);
+                form.CancelButton.PerformClick();
+                form.Close();
             }
             Assert.Contains("btnOK_Click(3) Error: ", output.ToString());
-            Assert.Equal(1, session.Cfg.IntervalListMin);
             Assert.Equal(5, session.Cfg.IntervalListMax);
+            Assert.Equal("", session.Cfg.Password);
         }
 
         [Fact]
-        public void SaveOnlyHasPhoneChangesTheSettingsAtOnce()
+        public void SaveOnlyHasPhoneChangesTheSettingsAtOnceAndCancelAfterResetUndoesIt()
         {
-            var session = new AppSession("c", "n", new AppSettings());
+            var session = new AppSession("c", "n", Edited());
             using (var form = Open(session))
             {
-                Find<CheckBox>(form, "IsSaveOnlyHasPhone").Checked = true;
-                Assert.True(session.Cfg.IsSaveOnlyHasPhone);
+                Find<CheckBox>(form, "IsSaveOnlyHasPhone").Checked = false;
+                Assert.False(session.Cfg.IsSaveOnlyHasPhone);
+                Find<Button>(form, "BtnReset").PerformClick();
+                form.CancelButton.PerformClick();
+                form.Close();
             }
+            var cfg = Edited();
+            foreach (var property in typeof(AppSettings).GetProperties())
+                if (property.Name != "Password") Assert.Equal(property.GetValue(cfg), property.GetValue(session.Cfg));
+            Assert.Equal("pw", session.Cfg.Password.DecryptRSA(Container));
         }
     }
 }
