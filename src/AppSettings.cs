@@ -74,7 +74,7 @@ namespace Obsalin
 
             PhoneFormat = Module1.SERT("", 262983717);
             FilterPhoneInitial = Module1.SERT("", 723496495);
-            IsSaveOnlyHasPhone = 0 != 0;
+            IsSaveOnlyHasPhone = false;
             IntervalListMin = 1;
             IntervalListMax = 5;
             IntervalNextPageMin = 1;
