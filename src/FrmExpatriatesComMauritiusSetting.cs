@@ -202,14 +202,13 @@ namespace Obsalin
 
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     { 
-                        var l = FilterPhoneInitial.Text.Split(CT.Current.PhoneInitialComma, StringSplitOptions.None);
-                        var l1 = new List<string>();
-                        for (var i = 0; i < l.Length; i += 1)
+                        var initials = FilterPhoneInitial.Text.Split(CT.Current.PhoneInitialComma, StringSplitOptions.None);
+                        var previews = new List<string>();
+                        for (var i = 0; i < initials.Length; i++)
                         {
-                            var b = l[i];
-                            l1.Add(prefix + b + CT.Current.PhoneInitialEnd);
+                            previews.Add(prefix + initials[i] + CT.Current.PhoneInitialEnd);
                         }
-                        txt = string.Join(",-", l1);
+                        txt = string.Join(",-", previews);
                     }
                 }
             }
